@@ -1,0 +1,49 @@
+using System;
+
+namespace SysaTro.Module.Wms.Domain.Wcs.Models
+{
+    /*
+    ///  -- 通过巷道机申请输送机任务状态--
+     
+    ///  wmsgetconveyortaskstatus  //查询输送机任务状态
+    //参数名	含义	是否必传	备注
+    //reqSource	请求来源	false	不使用
+    //taskId	任务号	true	输送机任务号
+    //barCode	容器编码	true	容器条码
+    //endpoint	结束点	true	AGV停车点
+    //DateTime	日期	true	yyyy-MM-dd HH:mm:ss.mmm
+    //define1	保留	false	不使用
+    //define2	保留	false	不使用
+    //reqTime	请求时间	false	不使用
+
+    // 输出参数
+    //参数名	含义	是否必传	备注
+    //code	返回编码	true	0：成功；1：失败
+    //msg/define1	返回消息	False	失败原因和定义保留字
+    */
+    /// <summary>
+    /// -- 通过巷道机申请输送机任务状态--
+    /// <para>任务完成后反馈使用----SendConveyorTaskModel</para>
+    /// </summary>
+    public class ConveyorStatusModel : BaseModel
+    {
+        ///<summary>
+        /// 输送机任务号
+        ///</summary>
+        public string? refTaskId { get; set; }
+
+        ///<summary>
+        /// 容器条码
+        ///</summary>
+        public string? containerCode { get; set; }
+
+        ///<summary>
+        /// 结束点
+        ///</summary>
+        public string? endPoint { get; set; }
+        ///<summary>
+        /// 任务状态时间
+        ///</summary>
+        public DateTime? dateTime { get; set; }
+    }
+}
