@@ -1,4 +1,5 @@
 using SysaTro.Lib.Data.Abstractions.Attributes;
+using SysaTro.Lib.Data.Core.Entities;
 using SysaTro.Lib.Data.Core.Entities.Extend;
 using SysaTro.Module.Wms.Domain.EnumCommon;
 

@@ -54,22 +54,6 @@ namespace SysaTro.Module.Wms.Domain.EnumCommon
         Maintenance = 6
     }
     /// <summary>
-    /// 上料模式
-    /// </summary>
-    public enum LoadingMode
-    {
-        [Description("人工")]
-        Manual = 1,
-        [Description("输送机")]
-        Conveyor = 2,
-        [Description("AGV")]
-        AGV = 3,
-        [Description("RGV")]
-        RGV = 4,
-        [Description("堆垛机")]
-        ASRS = 5
-    }
-    /// <summary>
     /// 下料模式
     /// </summary>
     public enum DischargeMode
@@ -193,16 +177,6 @@ namespace SysaTro.Module.Wms.Domain.EnumCommon
         Yes = 1
     }
     /// <summary>
-    /// 是否
-    /// </summary>
-    public enum YesOrNo
-    {
-        [Description("是")]
-        Y,
-        [Description("否")]
-        N
-    }
-    /// <summary>
     /// 库存等级
     /// </summary>
     public enum Abc
@@ -279,22 +253,6 @@ namespace SysaTro.Module.Wms.Domain.EnumCommon
         /// </summary>
         [Description("入库单")]
         InventoryOrder
-    }
-    /// <summary>
-    /// 定义是否转移状态
-    /// </summary>
-    public enum TransferStatus
-    {
-        /// <summary>
-        /// 原始数据
-        /// </summary>
-        [Description("原始数据")]
-        Original = 0,
-        /// <summary>
-        /// 已转移
-        /// </summary>
-        [Description("已转移")]
-        TransferOk
     }
     /// <summary>
     /// 库存条码状态
