@@ -6,6 +6,7 @@ using SysaTro.Module.Wms.Domain.Receipt;
 using SysaTro.Module.Wms.Domain.ReceiptDetail;
 using SysaTro.Module.Wms.Domain.Shipment;
 using SysaTro.Module.Wms.Domain.ShipmentDetail;
+using SysaTro.Module.Wms.Domain.StocktakeDifference;
 using SysaTro.Module.Wms.Domain.Transfer;
 using SysaTro.Module.Wms.Domain.TransmitLog;
 
@@ -38,6 +39,10 @@ public class EntityTests
             Qty = 1000, QtyExpected = 1, QtyAllocated = 2, QtyPicked = 4, QtyTransfer = 8, PendingMoveIn = 16, ArchiveQty = 32,
         };
         Assert.Equal(937m, inventory.ExAvailableQty);
+        Assert.Equal(937m, new StocktakeDifferenceEntity
+        {
+            Qty = 1000, QtyExpected = 1, QtyAllocated = 2, QtyPicked = 4, QtyTransfer = 8, PendingMoveIn = 16, ArchiveQty = 32,
+        }.ExAvailableQty);
     }
 
     [Fact]
