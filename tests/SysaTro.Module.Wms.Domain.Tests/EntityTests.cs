@@ -1,3 +1,5 @@
+using System.Reflection;
+using SysaTro.Lib.Data.Abstractions.Attributes;
 using SysaTro.Lib.Utils.Core.Helpers;
 using SysaTro.Module.Wms.Domain.EnumCommon;
 using SysaTro.Module.Wms.Domain.Facility;
@@ -7,6 +9,7 @@ using SysaTro.Module.Wms.Domain.ReceiptDetail;
 using SysaTro.Module.Wms.Domain.Shipment;
 using SysaTro.Module.Wms.Domain.ShipmentDetail;
 using SysaTro.Module.Wms.Domain.StocktakeDifference;
+using SysaTro.Module.Wms.Domain.StorerMasterData;
 using SysaTro.Module.Wms.Domain.Transfer;
 using SysaTro.Module.Wms.Domain.TransmitLog;
 
@@ -20,6 +23,7 @@ public class EntityTests
         Assert.Equal("冻结", new InventoryEntity { HoldFlag = HoldFlag.Freeze }.HoldFlagDesc);
         Assert.Equal("新建", new TransferEntity().TransferStatusDesc);
         Assert.Equal("是", new TransmitLogEntity { SyncFlag = YesOrNo.Y }.SyncFlagDesc);
+        Assert.Equal("客户和供应商", new StorerMasterDataEntity { StorerType = EnumCommon.StorerType.All }.StorerTypeDesc);
     }
 
     [Fact]
@@ -77,5 +81,18 @@ public class EntityTests
         Assert.Equal("否", new InventoryEntity { InventoryStartTime = start, InventoryDuration = 4 }.ExInventoryFlag);
         Assert.Equal("是", new InventoryEntity { InventoryStartTime = start, InventoryDuration = 2 }.ExInventoryFlag);
         Assert.Equal("是", new InventoryEntity { InventoryStartTime = start, InventoryDuration = 0 }.ExInventoryFlag);
+        Assert.Equal("是", new InventoryEntity { InventoryDuration = 2000000 }.ExInventoryFlag);
+    }
+
+    [Fact]
+    public void ExtensionAndComputedPropertiesAreNoColumns()
+    {
+        var columns = typeof(InventoryEntity).Assembly.GetTypes()
+            .Where(t => t.GetCustomAttribute<TableAttribute>() != null)
+            .SelectMany(t => t.GetProperties())
+            .Where(p => !p.CanWrite || p.Name.EndsWith("Desc") || (p.Name.StartsWith("Ex") && char.IsUpper(p.Name[2])))
+            .Where(p => p.GetCustomAttribute<IgnoreAttribute>() == null)
+            .Select(p => $"{p.DeclaringType!.Name}.{p.Name}");
+        Assert.Empty(columns);
     }
 }

@@ -418,6 +418,7 @@ public class InventoryEntity:EntityBaseWithSoftDelete<long, Guid>
     /// 0-常规储位、1-死储位、2-度数架、3-AGV、4-暂存放位、5-出库口、6-入库口、7-原材料、8-常规储位、9-停靠位、10-其他库内位、11-其他
     /// 参考自定义类型表：储位类别
     /// </summary>
+    [Ignore]
     public LocationCategory ExLocationCategory { get; set; }
 
     /// <summary>
@@ -437,7 +438,7 @@ public class InventoryEntity:EntityBaseWithSoftDelete<long, Guid>
     /// 通过InventoryDuration 和 inventoryTime 比较实现
     /// </summary>
     [Ignore]
-    public string ExInventoryFlag => GetInventoryFlag(DateTime.Now, InventoryStartTime, InventoryDuration);
+    public string ExInventoryFlag => GetInventoryFlag(InventoryStartTime, DateTime.Now, InventoryDuration);
     #endregion
 
     #region 方法

@@ -70,7 +70,7 @@ namespace SysaTro.Module.Wms.Domain.StorerMasterData.Models
         /// <summary>
         /// 货主:1、客户；2、供应商；3、客户和供应商
         /// </summary>
-        public StorerType? StorerType { set; get; }
+        public EnumCommon.StorerType? StorerType { set; get; }
 
         /// <summary>
         /// 是否启用
