@@ -452,23 +452,15 @@ public class InventoryEntity:EntityBaseWithSoftDelete<long, Guid>
     {
         if (start == DateTimeHelper.DefaultTime || start == DateTime.MinValue)
             return 0.0M;
-        var StartTime_ = new TimeSpan(start.Ticks);
-
-        var EndTime_ = new TimeSpan(end.Ticks);
-        var ts1 = EndTime_.Subtract(StartTime_).Duration();
-        var result = ts1.TotalHours;
-        return result.ToDecimal(4);
+        return (end - start).Duration().TotalHours.ToDecimal(4);
     }
 
-    private string GetInventoryFlag(DateTime start, DateTime end, decimal InventoryDuration) 
+    private string GetInventoryFlag(DateTime start, DateTime end, decimal inventoryDuration) 
     {
-        if (InventoryDuration <= 0 || start == DateTimeHelper.DefaultTime || start == DateTime.MinValue)
+        if (inventoryDuration <= 0 || start == DateTimeHelper.DefaultTime || start == DateTime.MinValue)
             return YesOrNo.Y.ToDescription();
-        var StartTime_ = new TimeSpan(start.Ticks);
-        var EndTime_ = new TimeSpan(end.Ticks);
-        var ts1 = EndTime_.Subtract(StartTime_).Duration();
-        var result = ts1.TotalHours;
-        if ((result.ToDecimal() - InventoryDuration) > 0)
+        var hours = (end - start).Duration().TotalHours;
+        if ((hours.ToDecimal() - inventoryDuration) > 0)
             return YesOrNo.Y.ToDescription();
         else
             return YesOrNo.N.ToDescription();
