@@ -6,6 +6,7 @@ using SysaTro.Module.Wms.Domain.Facility;
 using SysaTro.Module.Wms.Domain.Inventory;
 using SysaTro.Module.Wms.Domain.Receipt;
 using SysaTro.Module.Wms.Domain.ReceiptDetail;
+using SysaTro.Module.Wms.Domain.ReceiptDetail.Models;
 using SysaTro.Module.Wms.Domain.Shipment;
 using SysaTro.Module.Wms.Domain.ShipmentDetail;
 using SysaTro.Module.Wms.Domain.StocktakeDifference;
@@ -94,5 +95,13 @@ public class EntityTests
             .Where(p => p.GetCustomAttribute<IgnoreAttribute>() == null)
             .Select(p => $"{p.DeclaringType!.Name}.{p.Name}");
         Assert.Empty(columns);
+    }
+
+    [Fact]
+    public void PalletSerialNoIsTheAssignedOneElseTakenFromThePackCode()
+    {
+        Assert.Equal("2", new PalletCombinationModel { PackCode = "P01-2" }.SerialNo);
+        Assert.Equal("5", new PalletCombinationModel { PackCode = "P01-2", SerialNo = "5" }.SerialNo);
+        Assert.Equal("1", new PalletCombinationModel().SerialNo);
     }
 }

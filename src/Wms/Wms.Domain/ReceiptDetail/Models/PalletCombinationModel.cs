@@ -11,7 +11,11 @@ public class PalletCombinationModel
     {
         get
         {
-            if (PackCode.Split(',').Length > 1)
+            if (_serialNo != null)
+            {
+                return _serialNo;
+            }
+            if (PackCode == null || PackCode.Split(',').Length > 1)
             {
                 return "1";
             }
